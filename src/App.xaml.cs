@@ -1,0 +1,25 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using BrailleContractions.Views;
+using BrailleContractions.ViewModels;
+
+namespace BrailleContractions
+{
+	public partial class App : Xamarin.Forms.Application
+	{
+        public App()
+        {
+            InitializeComponent();
+
+            LookupPageVM viewModel = new LookupPageVM(new ViewModels.Settings());
+            LookupPage staticPage = new LookupPage(viewModel);
+            MainPage = new NavigationPage(staticPage);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
+        void InitializeComponent() {
+          global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::BrailleContractions.App));
+        }
+	}
+}
