@@ -16,10 +16,5 @@ namespace BrailleContractions
             LookupPage staticPage = new LookupPage(viewModel);
             MainPage = new NavigationPage(staticPage);
         }
-
-        [System.CodeDom.Compiler.GeneratedCode("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        void InitializeComponent() {
-          global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::BrailleContractions.App));
-        }
 	}
 }
