@@ -23,4 +23,13 @@ public class LookupPageTests
 		Assert.Contains("because  ⠆⠉  (dots 2 3, c)", screen);
 		Assert.DoesNotContain("because  ⠆c  (dots 2 3, c)", screen);
 	}
+
+	[Fact]
+	public void RaisedDotsListTheContractionsThatUseTheirCell()
+	{
+		Assert.Equal(new[] { "Dot 1 raised", "Dot 2 raised", "but  b  (b)", "about  ab  (a, b)",
+			"above  abv  (a, b, v)", "blind  bl  (b, l)", "braille  brl  (b, r, l)" }, Screen("Dot 1", "Dot 2").Skip(1));
+		Assert.Equal(Screen(), Screen("Dot 1", "Dot 1"));
+		Assert.Equal(new[] { "Dot 6 raised" }, Screen("Dot 6").Skip(1));
+	}
 }
