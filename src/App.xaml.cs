@@ -13,8 +13,8 @@ namespace BrailleContractions
             InitializeComponent();
 
             LookupPageVM viewModel = new LookupPageVM(new ViewModels.Settings());
-            LookupPage staticPage = new LookupPage(viewModel);
-            MainPage = new NavigationPage(staticPage);
+            LookupPage lookupPage = new LookupPage(viewModel);
+            MainPage = new NavigationPage(lookupPage);
         }
 	}
 }
